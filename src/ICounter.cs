@@ -1,0 +1,8 @@
+namespace JaldeNia.Globalization
+{
+    internal interface ICounter
+    {
+        int CountText(string text);
+        int CountHtml(string text);
+    }
+}

@@ -1,0 +1,9 @@
+namespace JaldeNia.UI
+{
+	public enum Line3DStyle
+	{
+		Flat,
+		Inset,
+		Outset
+	}
+}

@@ -1,0 +1,10 @@
+namespace JaldeNia.UI
+{
+	public enum LineOrientation
+	{
+		Horizontal,
+		Vertical,
+		DiagonalUp,
+		DiagonalDown
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace JaldeNia.Threading.Progress
+{
+    public interface IProgress<in T>
+    {
+        void Report(T value);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace JaldeNia.UI
+{
+	public interface IMouseable
+    {
+		void DoMouseWheel(MouseEventArgs e);
+	}
+}

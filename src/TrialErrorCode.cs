@@ -1,0 +1,11 @@
+namespace JaldeNia.Licensing
+{
+    public enum TrialErrorCode
+    {
+        None,
+        IncorrectRequest,
+        IncorrectRequestFormat,
+        DatabaseConnectionError,
+        DatabaseSaveError
+    }
+}

@@ -1,0 +1,14 @@
+namespace JaldeNia.Globalization.WordBreaker
+{
+    public enum WordBoundary
+    {
+        None,
+
+        MainInitial,
+        MainFinal,
+        MainOther,
+
+        InterwordInitial,
+        InterwordFinal
+    }
+}

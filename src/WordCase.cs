@@ -1,0 +1,13 @@
+namespace JaldeNia.Strings
+{
+    public enum WordCase
+    {
+        None,
+        LowerCase,
+        UpperCase,
+        ProperCase,
+        MixedCase,
+        SentenceCase,
+        TitleCase
+    }
+}
