@@ -98,5 +98,38 @@ namespace JaldeNia.Tests
 
             Assert.True(this._panel.VerticalScroll.Value > 0);
         }
+
+        [Fact]
+        public void ShowAndHideOneChildByIndex()
+        {
+            Control[] buttons = this.AddButtons(3);
+            int top = buttons[2].Top;
+
+            this._panel.HideChildControl(1);
+            Assert.False(buttons[1].Visible);
+            Assert.False(this._panel.Controls[1].Visible);
+            Assert.True(buttons[2].Visible && buttons[2].Top < top);
+
+            this._panel.ShowChildControl(1);
+            Assert.True(buttons[1].Visible && this._panel.Controls[1].Visible);
+            Assert.Equal(top, buttons[2].Top);
+
+            this._panel.HorizontalSeparators = false;
+            this.AddButtons(5);
+            this._panel.HideChildControl(2);
+            Assert.Equal(new[] { 2 }, Enumerable.Range(0, 8).Where(i => !this._panel.Controls[i].Visible));
+        }
+
+        [Fact]
+        public void HideAndShowAllChildControls()
+        {
+            this.AddButtons(3);
+
+            this._panel.HideAllChildControls();
+            Assert.All(this._panel.Controls.Cast<Control>(), c => Assert.False(c.Visible));
+
+            this._panel.ShowAllChildControls();
+            Assert.Equal(5, this._panel.Controls.Cast<Control>().Count(c => c.Visible));
+        }
     }
 }

@@ -135,7 +135,8 @@ namespace JaldeNia.UI
             if (this.Controls.Count > 0 && index >= 0)
             {
                 //adjust index to incorporate separators (separators are inside controls collection)
-                index = index * 2;
+                if (_horizontalSeparators)
+                    index = index * 2;
 
                 //if not containing controls with adjusted index return
                 if (this.Controls.Count <= index)
