@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using JaldeNia.UI;
 
@@ -11,7 +12,7 @@ namespace JaldeNia.Example
         {
             Form form = new Form();
             form.Text = "VerticalStackPanel";
-            form.ClientSize = new System.Drawing.Size(320, 300);
+            form.ClientSize = new Size(320, 300);
 
             VerticalStackPanel panel = new VerticalStackPanel();
             panel.Dock = DockStyle.Fill;
