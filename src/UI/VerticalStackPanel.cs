@@ -207,8 +207,7 @@ namespace JaldeNia.UI
                 {
                     if (child.Visible)
                     {
-                        Padding padding = child.Margin;
-                        nextControlLocation.Offset(padding.Left, child.Margin.Top);
+                        nextControlLocation.Offset(child.Margin.Left, child.Margin.Top);
                         child.Location = nextControlLocation;
                         size = child.Size;
 
