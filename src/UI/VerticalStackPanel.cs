@@ -34,29 +34,29 @@ namespace JaldeNia.UI
                         this.SuspendLayout();
                         if (value)
                         {
-                            HorizontalSeparator tmp, tmp2, tmp3;
+                            HorizontalSeparator separator, nextSeparator, newSeparator;
                             for (int i = 0; i < this.Controls.Count - 1; i++)
                             {
-                                tmp = this.Controls[i] as HorizontalSeparator;
-                                tmp2 = this.Controls[i + 1] as HorizontalSeparator;
-                                if (tmp == null && tmp2 == null)
+                                separator = this.Controls[i] as HorizontalSeparator;
+                                nextSeparator = this.Controls[i + 1] as HorizontalSeparator;
+                                if (separator == null && nextSeparator == null)
                                 {
-                                    tmp3 = new HorizontalSeparator();
-                                    tmp3.Width = 5;
-                                    tmp3.Dock = DockStyle.Fill;
-                                    this.Controls.Add(tmp3);
-                                    this.Controls.SetChildIndex(tmp3, i + 1);
+                                    newSeparator = new HorizontalSeparator();
+                                    newSeparator.Width = 5;
+                                    newSeparator.Dock = DockStyle.Fill;
+                                    this.Controls.Add(newSeparator);
+                                    this.Controls.SetChildIndex(newSeparator, i + 1);
                                     i++; //jump over inserted separator
                                 }
                             }
                         }
                         else
                         {
-                            HorizontalSeparator tmp;
+                            HorizontalSeparator separator;
                             for (int i = this.Controls.Count - 1; i >= 0; i--)
                             {
-                                tmp = this.Controls[i] as HorizontalSeparator;
-                                if (tmp != null)
+                                separator = this.Controls[i] as HorizontalSeparator;
+                                if (separator != null)
                                 {
                                     this.Controls.RemoveAt(i);
                                 }
@@ -86,12 +86,12 @@ namespace JaldeNia.UI
             this.SuspendLayout();
             if (_horizontalSeparators && this.Controls.Count > 0)
             {
-                HorizontalSeparator tmp = new HorizontalSeparator();
-                tmp.Width = 5;
-                tmp.Dock = DockStyle.Fill;
-                tmp.Visible = ctl.Visible;
+                HorizontalSeparator separator = new HorizontalSeparator();
+                separator.Width = 5;
+                separator.Dock = DockStyle.Fill;
+                separator.Visible = ctl.Visible;
 
-                this.Controls.Add(tmp);
+                this.Controls.Add(separator);
             }
             this.Controls.Add(ctl);
             this.ResumeLayout();
@@ -151,10 +151,10 @@ namespace JaldeNia.UI
                 }
                 if (index > 0)
                 {
-                    HorizontalSeparator tmp = this.Controls[index - 1] as HorizontalSeparator;
-                    if (tmp != null && tmp.Visible != show)
+                    HorizontalSeparator separator = this.Controls[index - 1] as HorizontalSeparator;
+                    if (separator != null && separator.Visible != show)
                     {
-                        tmp.Visible = show;
+                        separator.Visible = show;
                     }
                 }
                 this.ResumeLayout();
